@@ -1,0 +1,10 @@
+using System;
+
+namespace BlankDeterminer
+{
+    public interface Blank
+    {
+        String title { get; set; }
+        int id { get; set; }
+    }
+}
