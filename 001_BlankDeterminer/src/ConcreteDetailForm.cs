@@ -28,6 +28,7 @@ namespace BlankDeterminer
         {
             Console.WriteLine("begin");
             availableBlanks.Clear();
+            weightClass = 0;
             this.weight = weight;
             if (weight >0 && weight<=0.63) { weightClass = 1; }
             if (weight > 0.63 && weight <= 1.6) { weightClass = 2; }
