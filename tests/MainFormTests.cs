@@ -17,7 +17,7 @@ namespace Tests
             return form;
         }
 
-        private static T find<T>(Form form, string name) where T : Control
+        internal static T find<T>(Form form, string name) where T : Control
         {
             return (T)form.Controls.Find(name, true).Single();
         }

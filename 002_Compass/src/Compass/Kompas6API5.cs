@@ -5,7 +5,6 @@ namespace Kompas6API5
     [global::System.Runtime.InteropServices.ComImport]
     [global::System.Runtime.InteropServices.Guid("E36BC97C-39D6-4402-9C25-C7008A217E02")]
     [global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
-    [global::System.Runtime.InteropServices.TypeIdentifier]
     public interface KompasObject
     {
         [global::System.Runtime.InteropServices.DispId(1)]
@@ -41,7 +40,6 @@ namespace Kompas6API5
     [global::System.Runtime.InteropServices.ComImport]
     [global::System.Runtime.InteropServices.Guid("44277B89-EEB4-456C-8EF9-2DC48D61EC91")]
     [global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
-    [global::System.Runtime.InteropServices.TypeIdentifier]
     public interface ksAggregateDefinition
     {
         [global::System.Runtime.InteropServices.DispId(1)]
@@ -63,7 +61,6 @@ namespace Kompas6API5
     [global::System.Runtime.InteropServices.ComImport]
     [global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [global::System.Runtime.InteropServices.Guid("2DFACC67-C4A4-11D6-8734-00C0262CDD2C")]
-    [global::System.Runtime.InteropServices.TypeIdentifier]
     public interface ksBaseRotatedDefinition
     {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -83,7 +80,6 @@ namespace Kompas6API5
     [global::System.Runtime.InteropServices.ComImport]
     [global::System.Runtime.InteropServices.Guid("CFC49C01-7653-4845-93FD-13428F5D58EC")]
     [global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
-    [global::System.Runtime.InteropServices.TypeIdentifier]
     public interface ksBodyCollection
     {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -97,7 +93,6 @@ namespace Kompas6API5
     [global::System.Runtime.InteropServices.ComImport]
     [global::System.Runtime.InteropServices.Guid("0307BB90-C193-11D6-8734-00C0262CDD2C")]
     [global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
-    [global::System.Runtime.InteropServices.TypeIdentifier]
     public interface ksCircularCopyDefinition
     {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -114,7 +109,6 @@ namespace Kompas6API5
     [global::System.Runtime.InteropServices.ComImport]
     [global::System.Runtime.InteropServices.Guid("AF4E160D-5C89-4F21-B0F2-D53397BDAF78")]
     [global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
-    [global::System.Runtime.InteropServices.TypeIdentifier]
     public interface ksDocument2D
     {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -130,7 +124,6 @@ namespace Kompas6API5
     [global::System.Runtime.InteropServices.ComImport]
     [global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [global::System.Runtime.InteropServices.Guid("111CEFE1-A0A7-11D6-95CE-00C0262D30E3")]
-    [global::System.Runtime.InteropServices.TypeIdentifier]
     public interface ksDocument3D
     {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -153,7 +146,6 @@ namespace Kompas6API5
     [global::System.Runtime.InteropServices.ComImport]
     [global::System.Runtime.InteropServices.Guid("FBCC5B96-996C-11D6-8732-00C0262CDD2C")]
     [global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
-    [global::System.Runtime.InteropServices.TypeIdentifier]
     public interface ksDocumentParam
     {
         [global::System.Runtime.InteropServices.DispId(4)]
@@ -174,7 +166,6 @@ namespace Kompas6API5
     [global::System.Runtime.InteropServices.ComImport]
     [global::System.Runtime.InteropServices.Guid("508A0CCA-9D74-11D6-95CE-00C0262D30E3")]
     [global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
-    [global::System.Runtime.InteropServices.TypeIdentifier]
     public interface ksEntity
     {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -188,7 +179,6 @@ namespace Kompas6API5
     [global::System.Runtime.InteropServices.ComImport]
     [global::System.Runtime.InteropServices.Guid("B0170141-C02C-11D6-8734-00C0262CDD2C")]
     [global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
-    [global::System.Runtime.InteropServices.TypeIdentifier]
     public interface ksEntityCollection
     {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -198,7 +188,6 @@ namespace Kompas6API5
     [global::System.Runtime.InteropServices.ComImport]
     [global::System.Runtime.InteropServices.Guid("7F7D6FD5-97DA-11D6-8732-00C0262CDD2C")]
     [global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
-    [global::System.Runtime.InteropServices.TypeIdentifier]
     public interface ksLDimParam
     {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -217,7 +206,6 @@ namespace Kompas6API5
     [global::System.Runtime.InteropServices.ComImport]
     [global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [global::System.Runtime.InteropServices.Guid("508A0CCD-9D74-11D6-95CE-00C0262D30E3")]
-    [global::System.Runtime.InteropServices.TypeIdentifier]
     public interface ksPart
     {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -246,7 +234,6 @@ namespace Kompas6API5
     [global::System.Runtime.InteropServices.ComImport]
     [global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [global::System.Runtime.InteropServices.Guid("DEEFF02F-C3E2-11D6-8734-00C0262CDD2C")]
-    [global::System.Runtime.InteropServices.TypeIdentifier]
     public interface ksRotatedParam
     {
         [global::System.Runtime.InteropServices.DispId(3)]
@@ -273,7 +260,6 @@ namespace Kompas6API5
     [global::System.Runtime.InteropServices.ComImport]
     [global::System.Runtime.InteropServices.Guid("2DFACC70-C4A4-11D6-8734-00C0262CDD2C")]
     [global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
-    [global::System.Runtime.InteropServices.TypeIdentifier]
     public interface ksSketchDefinition
     {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

@@ -37,6 +37,11 @@ namespace AlbeTix
             this.listBoxBlanks = new System.Windows.Forms.ListBox();
             this.labelFile = new System.Windows.Forms.Label();
             this.textBoxFile = new System.Windows.Forms.TextBox();
+            this.labelDiameter = new System.Windows.Forms.Label();
+            this.textBoxDiameter = new System.Windows.Forms.TextBox();
+            this.labelLength = new System.Windows.Forms.Label();
+            this.textBoxLength = new System.Windows.Forms.TextBox();
+            this.buttonBuild = new System.Windows.Forms.Button();
             this.pictureBoxStatus = new System.Windows.Forms.PictureBox();
             this.labelStatus = new System.Windows.Forms.Label();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxStatus)).BeginInit();
@@ -137,6 +142,40 @@ namespace AlbeTix
             this.textBoxFile.Name = "textBoxFile";
             this.textBoxFile.Size = new System.Drawing.Size(220, 20);
             // 
+            // labelDiameter
+            // 
+            this.labelDiameter.AutoSize = true;
+            this.labelDiameter.Location = new System.Drawing.Point(12, 310);
+            this.labelDiameter.Name = "labelDiameter";
+            this.labelDiameter.Text = "Диаметр D, мм";
+            // 
+            // textBoxDiameter
+            // 
+            this.textBoxDiameter.Location = new System.Drawing.Point(150, 307);
+            this.textBoxDiameter.Name = "textBoxDiameter";
+            this.textBoxDiameter.Size = new System.Drawing.Size(220, 20);
+            // 
+            // labelLength
+            // 
+            this.labelLength.AutoSize = true;
+            this.labelLength.Location = new System.Drawing.Point(12, 337);
+            this.labelLength.Name = "labelLength";
+            this.labelLength.Text = "Длина L, мм";
+            // 
+            // textBoxLength
+            // 
+            this.textBoxLength.Location = new System.Drawing.Point(150, 334);
+            this.textBoxLength.Name = "textBoxLength";
+            this.textBoxLength.Size = new System.Drawing.Size(220, 20);
+            // 
+            // buttonBuild
+            // 
+            this.buttonBuild.Location = new System.Drawing.Point(150, 362);
+            this.buttonBuild.Name = "buttonBuild";
+            this.buttonBuild.Size = new System.Drawing.Size(120, 26);
+            this.buttonBuild.Text = "Построить";
+            this.buttonBuild.Click += new System.EventHandler(this.buttonBuild_Click);
+            // 
             // pictureBoxStatus
             // 
             this.pictureBoxStatus.Location = new System.Drawing.Point(390, 12);
@@ -168,12 +207,18 @@ namespace AlbeTix
             this.Controls.Add(this.listBoxBlanks);
             this.Controls.Add(this.labelFile);
             this.Controls.Add(this.textBoxFile);
+            this.Controls.Add(this.labelDiameter);
+            this.Controls.Add(this.textBoxDiameter);
+            this.Controls.Add(this.labelLength);
+            this.Controls.Add(this.textBoxLength);
+            this.Controls.Add(this.buttonBuild);
             this.Controls.Add(this.pictureBoxStatus);
             this.Controls.Add(this.labelStatus);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;
             this.Name = "MainForm";
             this.Text = "AlbeTix: выбор заготовки";
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.MainForm_FormClosed);
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxStatus)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
@@ -192,6 +237,11 @@ namespace AlbeTix
         private System.Windows.Forms.ListBox listBoxBlanks;
         private System.Windows.Forms.Label labelFile;
         private System.Windows.Forms.TextBox textBoxFile;
+        private System.Windows.Forms.Label labelDiameter;
+        private System.Windows.Forms.TextBox textBoxDiameter;
+        private System.Windows.Forms.Label labelLength;
+        private System.Windows.Forms.TextBox textBoxLength;
+        private System.Windows.Forms.Button buttonBuild;
         private System.Windows.Forms.PictureBox pictureBoxStatus;
         private System.Windows.Forms.Label labelStatus;
     }

@@ -12,5 +12,14 @@ namespace AlbeTix.Properties {
                 return defaultInstance;
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("KOMPAS.Application.5")]
+        public string KompasProgId {
+            get {
+                return ((string)(this["KompasProgId"]));
+            }
+        }
     }
 }
