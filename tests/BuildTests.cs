@@ -1,9 +1,11 @@
 using System;
 using System.Configuration;
 using System.IO;
+using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using AlbeTix;
+using Kompas6API5;
 using Xunit;
 
 namespace Tests
@@ -56,6 +58,40 @@ namespace Tests
             foreach (string line in new[] { "line 0 0 100 0 style 1", "line 100 0 100 20 style 1", "line 100 20 0 20 style 1", "line 0 20 0 0 style 1" }) Assert.Contains(line, listing);
             Assert.Contains("entity 2: base rotation of entity 1, side1 True, angle 360", listing);
             Assert.Equal(2, Regex.Matches(output.ToString(), "dimension").Count);
+        }
+
+        [Fact]
+        public void buildAfterKompasIsClosedConnectsAgain()
+        {
+            string fileName = Path.Combine(Path.GetTempPath(), "albetix-reconnect.m3d");
+            FieldInfo kompas = typeof(MainForm).GetField("kompas", BindingFlags.NonPublic | BindingFlags.Instance);
+            TextWriter console = Console.Out;
+            StringWriter output = new StringWriter();
+            Console.SetOut(output);
+            try
+            {
+                using (MainForm form = new MainForm(fileName))
+                {
+                    form.Show();
+                    MainFormTests.find<TextBox>(form, "textBoxDiameter").Text = "40";
+                    MainFormTests.find<TextBox>(form, "textBoxLength").Text = "100";
+                    Button buttonBuild = MainFormTests.find<Button>(form, "buttonBuild");
+                    buttonBuild.PerformClick();
+                    // The user closes KOMPAS-3D, builds again, closes it once more and then the window
+                    ((KompasObject)kompas.GetValue(form)).Quit();
+                    File.Delete(fileName);
+                    buttonBuild.PerformClick();
+                    Assert.Equal("Модель сохранена: " + fileName, MainFormTests.find<Label>(form, "labelStatus").Text);
+                    Assert.True(File.Exists(fileName));
+                    ((KompasObject)kompas.GetValue(form)).Quit();
+                    form.Close();
+                }
+                Assert.DoesNotContain("Exception", output.ToString());
+            }
+            finally
+            {
+                Console.SetOut(console);
+            }
         }
 
         [Fact]

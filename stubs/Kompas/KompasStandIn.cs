@@ -1,13 +1,15 @@
 // Stand-in for KOMPAS-3D, the CAD system that AlbeTix drives through its automation API (Kompas6API5.cs).
 // KOMPAS-3D is not rebuilt here: this plain stand-in records what the program gives it (entities and their
 // parameters, sketch lines, sheet lines and dimensions), refuses what KOMPAS could not build, writes the part
-// as a text listing on SaveAs, and prints what each open document holds on close() and Quit().
+// as a text listing on SaveAs, and prints what each open document holds on close() and Quit(). After Quit(),
+// as when its user closes it, its calls throw the COMException of a COM server that is gone.
 // Members that the program does not call throw NotSupportedException.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Runtime.InteropServices;
 using Kompas6API5;
 
 namespace KompasStandIn
@@ -20,15 +22,24 @@ namespace KompasStandIn
     public class KompasApplication : KompasObject
     {
         internal readonly List<Listed> openDocuments = new List<Listed>();
+        private bool visible, quit;
 
-        public bool Visible { get; set; }
+        // Once KOMPAS has quit (or its user has closed it), its calls fail as those of a COM server that is gone
+        private KompasApplication running()
+        {
+            if (this.quit) throw new COMException("The RPC server is unavailable", unchecked((int)0x800706BA));
+            return this;
+        }
 
-        public object Document3D() { return new Document3D(this); }
+        public bool Visible { get { return this.running().visible; } set { this.running().visible = value; } }
 
-        public object Document2D() { return new Document2D(this, false); }
+        public object Document3D() { return new Document3D(this.running()); }
+
+        public object Document2D() { return new Document2D(this.running(), false); }
 
         public object GetParamStruct(short structType)
         {
+            this.running();
             if (structType == 35) return new DocumentParam();
             if (structType == 45) return new LDimParam();
             throw new NotSupportedException("GetParamStruct(" + structType + ")");
@@ -36,11 +47,12 @@ namespace KompasStandIn
 
         public void Quit()
         {
+            this.running().quit = true;
             foreach (Listed document in this.openDocuments) Console.Write(document.listing());
             this.openDocuments.Clear();
         }
 
-        public bool ActivateControllerAPI() { return true; }
+        public bool ActivateControllerAPI() { return this.running() != null; }
 
         internal static string format(params double[] values)
         {

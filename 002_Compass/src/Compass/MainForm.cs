@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using BlankDeterminer;
 using Kompas6API5;
@@ -96,7 +97,12 @@ namespace AlbeTix
 
         private void connectKompas()
         {
-            if (this.kompas != null) return;
+            if (this.kompas != null)
+            {
+                // КОМПАС-3D мог быть закрыт пользователем: тогда подключиться заново
+                try { this.kompas.Visible = true; return; }
+                catch (COMException) { this.kompas = null; }
+            }
             this.showStatus(Properties.Resources.Ripple_1_8s_200px, "Запуск КОМПАС-3D...");
             string id = Properties.Settings.Default.KompasProgId;
             Type type = Type.GetType(id) ?? Type.GetTypeFromProgID(id);
@@ -188,7 +194,8 @@ namespace AlbeTix
 
         private void MainForm_FormClosed(object sender, FormClosedEventArgs e)
         {
-            if (this.kompas != null) this.kompas.Quit();
+            try { if (this.kompas != null) this.kompas.Quit(); }
+            catch (COMException) { } // КОМПАС-3D уже закрыт пользователем
         }
 
         private static bool parseNumber(string text, out double value)
