@@ -1,4 +1,3 @@
-using Kompas6API5;
 using System;
 namespace Kompas6API5
 {
